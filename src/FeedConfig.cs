@@ -30,9 +30,9 @@ public sealed record FeedConfig {
 	public TimeSpan PostDelayTime {
 		get => postDelayTime;
 		init {
-			// Only negative delays throw, so TimeSpan.Zero is accepted, and an unset delay stays
+			// Zero and negative delays throw, so only an unset delay stays
 			// at zero.
-			if (value < TimeSpan.Zero) {
+			if (value <= TimeSpan.Zero) {
 				throw new ArgumentException("PostDelayTime can not be zero.");
 			}
 

@@ -19,4 +19,9 @@ public class FeedConfigTests {
 		Assert.Equal(TimeSpan.FromMinutes(5), config.PostDelayTime);
 		Assert.True(config.InitializeOnStartUp);
 	}
+
+	[Fact]
+	public void RefusesZeroPostDelayTime() {
+		Assert.Throws<ArgumentException>(() => Make(TimeSpan.Zero));
+	}
 }
